@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace GenericClases
+{
+    public class FiltroAlcance
+    {
+        public FiltroAlcance()
+        {
+            // Valor starts empty rather than null.
+            Valor = new List<object>();
+        }
+
+        public List<object> Valor { get; set; }
+
+        public OperadoresLogicos Operador { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+namespace GenericClases
+{
+    /// <summary>
+    /// Define los métodos para Obtener un Join,
+    /// </summary>
+    public interface IPSIGMetadataDB
+    {
+        /// <summary>
+        ///Devuelve el nombre de la tabla correspondiente a la entidad.
+        /// </summary>
+        /// <returns> nombre de la tabla correspondiente a la entidad.</returns>
+        string GetTablaFromEntidad(string pEntidad);
+        /// <summary>
+        /// Obtiene el Join de datos a datos navegación.
+        /// </summary>
+        /// <param name="pEntidad">Entidad actual</param>
+        /// <param name="pNombreEntidadNav">nombre de la entidad de navegación en la entidad</param>
+        /// <returns>el Join correspondiente.</returns>
+        EntidadRelacionPSIG GetJoinFromEntidadNav(string pEntidad, string pNombreEntidadNav);
+
+        /// <summary>
+        /// Obtiene el Join de datos a datos navegación.
+        /// </summary>
+        /// <param name="pEntidad">Entidad actual</param>
+        /// <param name="pNombreEntidadNav">nombre de la entidad de navegación en la entidad</param>
+        /// <param name="join">nombre de la relación inversa. (dada por el atributo)</param>
+        /// <returns>el Join correspondiente.</returns>
+        EntidadRelacionPSIG GetJoinFromEntidadNavInvertido(string pEntidad, string pNombreEntidadNav, string join);
+
+        /// <summary>
+        /// Obtiene la entidad solicitada.
+        /// </summary>
+        /// <param name="pEntidad">Nombre de la entidad</param>
+        /// <returns>la entidad.</returns>
+        PSIGEntidadPSIG GetPSIGEntidadPSIGFromEntidad(string pEntidad);
+    }
+}
