@@ -1,4 +1,3 @@
-using PSIG.Metadatos;
 
 namespace GenericClases
 {
