@@ -72,9 +72,9 @@ namespace GenericClases
         /// Copies only the top level; lists, SelectedItem and the parameter objects stay shared
         /// with the original, so changing them affects both.
         /// </summary>
-        public DescripcionConsulta ShallowCopy()
+        public PSIGDescripcionConsulta ShallowCopy()
         {
-            return (DescripcionConsulta)this.MemberwiseClone();
+            return (PSIGDescripcionConsulta)this.MemberwiseClone();
         }
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
