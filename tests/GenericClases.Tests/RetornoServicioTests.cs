@@ -22,6 +22,13 @@ namespace GenericClases.Tests
             };
         }
 
+        private static void AssertCodigoYMensajes(RetornoServicioMensaje pRespuesta)
+        {
+            Assert.Equal(3, pRespuesta.Codigo);
+            Assert.Equal("Texto", pRespuesta.TextoMensaje);
+            Assert.Equal("Titulo", pRespuesta.TituloMensaje);
+        }
+
         [Fact]
         public void CargarEnComponenteGenerico_LlevaMetadataValoresYConfiguracion()
         {
@@ -31,9 +38,7 @@ namespace GenericClases.Tests
 
             Assert.True(respuesta.success);
             Assert.Equal("OK", respuesta.message);
-            Assert.Equal(3, respuesta.Codigo);
-            Assert.Equal("Texto", respuesta.TextoMensaje);
-            Assert.Equal("Titulo", respuesta.TituloMensaje);
+            AssertCodigoYMensajes(respuesta);
             Assert.Equal("{\"m\":1}", respuesta.EstructuraGenericaMetadata);
             Assert.Equal("[1]", respuesta.EstructuraGenericaDatos);
             Assert.Equal("{\"c\":1}", respuesta.Configuracion);
@@ -48,9 +53,7 @@ namespace GenericClases.Tests
 
             Assert.True(respuesta.success);
             Assert.Equal("OK", respuesta.message);
-            Assert.Equal(3, respuesta.Codigo);
-            Assert.Equal("Texto", respuesta.TextoMensaje);
-            Assert.Equal("Titulo", respuesta.TituloMensaje);
+            AssertCodigoYMensajes(respuesta);
             Assert.Equal("{\"m\":1}", respuesta.DescripcionRegionesFactura);
             Assert.Equal("[1]", respuesta.DatosFactura);
         }
@@ -66,9 +69,7 @@ namespace GenericClases.Tests
 
             Assert.True(respuesta.success);
             Assert.Equal("OK", respuesta.message);
-            Assert.Equal(3, respuesta.Codigo);
-            Assert.Equal("Texto", respuesta.TextoMensaje);
-            Assert.Equal("Titulo", respuesta.TituloMensaje);
+            AssertCodigoYMensajes(respuesta);
             Assert.Equal("{\"m\":1}", respuesta.DescripcionRegionesFactura);
             Assert.Equal("[1]", respuesta.DatosFactura);
             Assert.Equal(pValores, respuesta.Valores);
