@@ -23,8 +23,8 @@ namespace GenericClases
             // first-seen order in practice.
             var rutinas = new Dictionary<string, PSIGDescripcionConsulta>();
 
-            // Every projection must have Metadata here, since a null one throws while filtering.
-            var proyeccionesConRutinas = pDescripcionConsulta.Proyeccion.FindAll(a => a.Metadata.TipoOrigen == TipoOrigen.Rutina);
+            // Projections with no Metadata, as the parameterless constructor leaves them, are skipped.
+            var proyeccionesConRutinas = pDescripcionConsulta.Proyeccion.FindAll(a => a.Metadata != null && a.Metadata.TipoOrigen == TipoOrigen.Rutina);
                 
             foreach (var proyeccion in proyeccionesConRutinas)
             {

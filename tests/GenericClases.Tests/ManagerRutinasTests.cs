@@ -30,12 +30,13 @@ namespace GenericClases.Tests
         }
 
         [Fact]
-        public void DevolverRutinasDeDescripcionConsulta_DejaFueraOtrosOrigenesYRutinasSinPropiedades()
+        public void DevolverRutinasDeDescripcionConsulta_DejaFueraOtrosOrigenesRutinasSinPropiedadesYProyeccionesSinMetadata()
         {
             var consulta = new PSIGDescripcionConsulta(true);
             consulta.Proyeccion.Add(Proyeccion(TipoOrigen.CampoTabla, "Rutinas.DeCampo"));
             consulta.Proyeccion.Add(Proyeccion(TipoOrigen.Formula, "Rutinas.DeFormula"));
             consulta.Proyeccion.Add(Proyeccion(TipoOrigen.Rutina, null));
+            consulta.Proyeccion.Add(new PSIGProyeccion());
             consulta.Proyeccion.Add(Proyeccion(TipoOrigen.Rutina, "Rutinas.A"));
 
             Assert.Equal(new List<string> { "Rutinas.A" }, new PSIGManagerRutinas().DevolverRutinasDeDescripcionConsulta(consulta));
