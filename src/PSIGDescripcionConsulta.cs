@@ -103,9 +103,8 @@ namespace GenericClases
 
         public PSIGParametrosDescripcionConsulta()
         {
-            // Calling ToString on a literal returns the same text.
-            GeneraConLocal = "D".ToString();
-            NumeracionManual = "S".ToString();
+            GeneraConLocal = MonitorGeneraConLocal.PorDefecto;
+            NumeracionManual = MonitorNumeracionManual.Solicitado;
             DocumentosPermitidos = new List<String>();
             // These start as empty strings rather than null, so the JSON Ignore setting does not
             // drop them until they are set to null.
