@@ -17,7 +17,7 @@ namespace GenericClases
         {
             if (pInicializo)
             {
-                TipoVisualizacion = "textoInput";
+                TipoVisualizacion = GenericClases.TipoVisualizacion.TextoInput;
                 Condiciones = new List<Condicion>();
             }
         }
