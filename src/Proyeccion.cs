@@ -39,8 +39,7 @@ namespace GenericClases
 
 
         /// <summary>
-        /// Without the Ignore setting a null list is written to JSON as an explicit null rather
-        /// than left out.
+        /// Left out of the JSON while null.
         /// </summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public List<string> Dependiente { get; set; }

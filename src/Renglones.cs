@@ -72,8 +72,7 @@ namespace GenericClases
         public bool FiltroNoRemovible { get; set; }
 
         /// <summary>
-        /// Without the Ignore setting a null list is written to JSON as an explicit null rather
-        /// than left out.
+        /// Left out of the JSON while null.
         /// </summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public FiltroAlcance Alcance { get; set; }
