@@ -36,7 +36,7 @@ namespace GenericClases.Ejemplo
             foreach (var rutina in managerRutinas.DevolverRutinasDeDescripcionConsulta(consulta))
                 Console.WriteLine("Rutina: " + rutina);
 
-            consulta.Filtros.Add(UtilGenericClases.GetFiltroFecha("Fecha de alta", "dd/MM/yyyy", "FechaAlta",
+            consulta.Filtros.Add(UtilGenericClases.GetFiltroFecha("Fecha de alta", ConstantesMascaras.MascaraddMMyyyy, "FechaAlta",
                 OperadoresLogicos.BETWEEN, TipoFiltro.GENERICO, new List<object> { new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }));
 
             var retornoNegocio = new RetornoNegocioComplejo(0) { Valores = "[]", Metadata = "{}", TextoMensaje = "Consulta lista" };
